@@ -1,0 +1,29 @@
+#region Namespaces
+
+using UnityEngine;
+
+#endregion Namespaces
+
+/// <summary>
+/// Shows or hides the save menu UI.
+/// </summary>
+public partial class HideSaveMenu : Fungus.Command
+{
+    public override void OnEnter()
+    {
+        Fungus.SaveMenu menu = Object.FindObjectOfType<Fungus.SaveMenu>();
+
+        if (menu != null)
+        {
+            CanvasGroup canvasGroup = menu.GetComponent<CanvasGroup>();
+
+            // Alpha and interactable change together so a hidden menu cannot take clicks; a
+            // missing menu is skipped silently.
+            canvasGroup.alpha = (bool)enableMenu ? 1.0f : 0.0f;
+            canvasGroup.interactable = (bool)enableMenu;
+        }
+
+        // Called outside the null check so the dialogue never stalls.
+        Continue();
+    }
+}
