@@ -9,6 +9,8 @@ using UnityEngine;
 /// </summary>
 public partial class HideSaveMenu : Fungus.Command
 {
+    public bool enableMenu;
+
     public override void OnEnter()
     {
         Fungus.SaveMenu menu = Object.FindObjectOfType<Fungus.SaveMenu>();
