@@ -21,8 +21,8 @@ public partial class HideSaveMenu : Fungus.Command
 
             // Alpha and interactable change together so a hidden menu cannot take clicks; a
             // missing menu is skipped silently.
-            canvasGroup.alpha = (bool)enableMenu ? 1.0f : 0.0f;
-            canvasGroup.interactable = (bool)enableMenu;
+            canvasGroup.alpha = enableMenu ? 1.0f : 0.0f;
+            canvasGroup.interactable = enableMenu;
         }
 
         // Called outside the null check so the dialogue never stalls.
